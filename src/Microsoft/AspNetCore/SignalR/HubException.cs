@@ -12,7 +12,7 @@ public class HubException : Exception
     /// Initializes a new instance of the HubException class with a specified error message and a reference to the 
     /// inner exception that is the cause of this exception.
     /// </summary>
-    public HubException(string info, System.Exception context) : base(info, context)
+    public HubException(string message, Exception innerException) : base(message, innerException)
     {
     }
 }
